@@ -35,8 +35,8 @@ namespace LoadPridelin
             values.Columns.Add("LocalDT", typeof(System.Data.SqlTypes.SqlDateTime));
             values.Columns.Add("UTCOffset", typeof(System.Data.SqlTypes.SqlDouble));
             values.Columns.Add("DateUTC", typeof(System.Data.SqlTypes.SqlDateTime));
-            values.Columns.Add("varID", typeof(System.Data.SqlTypes.SqlInt32));
             values.Columns.Add("siteID", typeof(System.Data.SqlTypes.SqlInt32));
+            values.Columns.Add("varID", typeof(System.Data.SqlTypes.SqlInt32));
             values.Columns.Add("offsetVal", typeof(System.Data.SqlTypes.SqlDouble));
             values.Columns.Add("offsetTypeID", typeof(System.Data.SqlTypes.SqlInt32));
             values.Columns.Add("censorcode", typeof(System.Data.SqlTypes.SqlString));
@@ -68,7 +68,7 @@ namespace LoadPridelin
 
         /// <summary>
         /// Processes every *.gz in the folder one at a time: unpack, parse each line into the
-        /// shared values table, bulk-insert, delete the unpacked file. The series catalog is
+        /// values table, bulk-insert and empty it, delete the unpacked file. The series catalog is
         /// rebuilt only once, after the last file.
         /// </summary>
         private void saveFiles()
@@ -148,12 +148,12 @@ namespace LoadPridelin
                          * Data_value, Mask_value, Pt_date, Mask_flag, Area, Column, Row          
                          * See: http://nsidc.org/data/docs/noaa/g02158_snodas_snow_cover_model/#data-files for more info */
 
-                        bool isNumeric = Information.IsNumeric(values_array[3]);                        
-                        if (isNumeric) // Sometimes (?) value data isn't a number.. this prevents errors if we try to save non-numeric data
+                        // Any failure on one line, such as a short line or a bad date, is
+                        // caught. That line is skipped and the remaining lines still load.
+                        try
                         {
-                            // Any failure on one line, such as a short line or a bad date, is
-                            // caught. That line is skipped and the remaining lines still load.
-                            try
+                            bool isNumeric = Information.IsNumeric(values_array[3]);                        
+                            if (isNumeric) // Sometimes (?) value data isn't a number.. this prevents errors if we try to save non-numeric data
                             {
                                 siteID = db.getSite(values_array[0]);  // getSite checks if the siteID is in the database, returns 0 if not
                                 // getSite returns 0 for an unknown site id. Those lines add no row
@@ -208,12 +208,12 @@ namespace LoadPridelin
                                     // If we just saved a row into the table, then increment the valueID so it's attributed and unique value.
                                     newValID += 1;
                                 } // end if siteID found in the database
-                            }  
-							catch (Exception ex)
-                            {
-								ErrorString = ex.ToString();
-                            }
-                        } // end if value data is numeric
+                            } // end if value data is numeric
+                        }
+                        catch (Exception ex)
+                        {
+                            ErrorString = ex.ToString();
+                        }
                     } // end reading all of the lines in the *.dat file
                     #endregion Generate SQL
 
@@ -221,6 +221,7 @@ namespace LoadPridelin
 
                     // Add all of the rows read from the file to the database at the same time.
                     db.insertBulk(values);
+                    values.Clear();
 
                     // Close the *.dat file, and delete it since we don't need the file anymore :)
                     sr.Close();
