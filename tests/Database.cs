@@ -13,6 +13,9 @@ namespace Tests
     /// </summary>
     static class Database
     {
+        /// <summary>A reading already in DataValues, ValueID 41, before a load.</summary>
+        public const string OldValue = "INSERT INTO DataValues (ValueID, DataValue, LocalDateTime, UTCOffset, DateTimeUTC, SiteID, VariableID, CensorCode, MethodID, SourceID, QualityControlLevelID) VALUES (41, 1, '2000-01-01', 0, '2000-01-01', 5, 2, 'nc', 1, 1, 1)";
+
         public static void Create()
         {
             Execute("DROP TABLE IF EXISTS DataValues, Methods, QualityControlLevels, SeriesCatalog, Sites, Sources, Variables");

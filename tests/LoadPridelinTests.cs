@@ -8,13 +8,11 @@ namespace Tests
 {
     public class LoadPridelinTests
     {
-        const string OldValue = "INSERT INTO DataValues (ValueID, DataValue, LocalDateTime, UTCOffset, DateTimeUTC, SiteID, VariableID, CensorCode, MethodID, SourceID, QualityControlLevelID) VALUES (41, 1, '2000-01-01', 0, '2000-01-01', 5, 2, 'nc', 1, 1, 1)";
-
         [Fact]
         public void ButtonLoadsTheHucFilesAndTheSeriesCatalog()
         {
             Database.Create();
-            Database.Execute(OldValue);
+            Database.Execute(Database.OldValue);
             string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string dir = Path.Combine(work, @"C:\DEV\NIDIS\SNODAS");
             Directory.CreateDirectory(dir);
@@ -72,7 +70,7 @@ namespace Tests
         {
             Database.Create();
             Database.Execute("INSERT INTO SeriesCatalog (SeriesID, SiteID, VariableID, ValueCount) VALUES (1, 6, 8, 9), (2, 7, 1, 3)");
-            Database.Execute(OldValue);
+            Database.Execute(Database.OldValue);
 
             new clsDatabase().createSeriesCatalog();
 

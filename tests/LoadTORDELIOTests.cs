@@ -10,7 +10,7 @@ namespace Tests
         public void MainLoadsRecentDaysAndTheTwoSeasons()
         {
             Database.Create();
-            Database.Execute("INSERT INTO DataValues (ValueID, DataValue, LocalDateTime, UTCOffset, DateTimeUTC, SiteID, VariableID, CensorCode, MethodID, SourceID, QualityControlLevelID) VALUES (41, 1, '2000-01-01', 0, '2000-01-01', 5, 2, 'nc', 1, 1, 1)");
+            Database.Execute(Database.OldValue);
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             string recent = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd");
