@@ -127,6 +127,10 @@ namespace LoadPridelin
                     // exist until Decompress writes it.
                     Decompress(currentFile);   // This function will decompress and save the currentFile_uncompressed (*.dat file)
 					sr = File.OpenText(currentFile_uncompressed);
+                    // Whatever goes wrong from here on, the finally below still empties the table,
+                    // closes the reader and deletes the *.dat file.
+                    try
+                    {
                     #endregion
                     
                     #region Generate SQL
@@ -221,6 +225,9 @@ namespace LoadPridelin
 
                     // Add all of the rows read from the file to the database at the same time.
                     db.insertBulk(values);
+                    }
+                    finally
+                    {
                     values.Clear();
 
                     // Close the *.dat file, and delete it since we don't need the file anymore :)
@@ -228,6 +235,7 @@ namespace LoadPridelin
                     // The reader is closed before this call. Deleting a file that is still open
                     // would fail on Windows.
                     File.Delete(currentFile_uncompressed);
+                    }
                     #endregion Populate Database
                 } // end if the file is of the type that we want to use
             } // end foreach file in the current directory.
