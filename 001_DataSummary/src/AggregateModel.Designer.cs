@@ -47,9 +47,12 @@ namespace DataSummary
             }
             set
             {
-                this.ReportPropertyChanging("SiteID");
-                _SiteID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("SiteID");
+                if (_SiteID != value)
+                {
+                    this.ReportPropertyChanging("SiteID");
+                    _SiteID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("SiteID");
+                }
             }
         }
         private global::System.Int32 _SiteID;
@@ -388,9 +391,12 @@ namespace DataSummary
             }
             set
             {
-                this.ReportPropertyChanging("SourceID");
-                _SourceID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("SourceID");
+                if (_SourceID != value)
+                {
+                    this.ReportPropertyChanging("SourceID");
+                    _SourceID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("SourceID");
+                }
             }
         }
         private global::System.Int32 _SourceID;

@@ -56,9 +56,12 @@ namespace DataSummary
             }
             set
             {
-                this.ReportPropertyChanging("UnitsID");
-                this._UnitsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UnitsID");
+                if (this._UnitsID != value)
+                {
+                    this.ReportPropertyChanging("UnitsID");
+                    this._UnitsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UnitsID");
+                }
             }
         }
     

@@ -36,9 +36,12 @@ namespace DataSummary
             }
             set
             {
-                this.ReportPropertyChanging("UnitsID");
-                _UnitsID = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UnitsID");
+                if (_UnitsID != value)
+                {
+                    this.ReportPropertyChanging("UnitsID");
+                    _UnitsID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UnitsID");
+                }
             }
         }
 
