@@ -80,41 +80,41 @@ namespace GenericGrabSampleFiles.wof11 {
             }
         }
 
-        private GetSitesCompletedEventHandler GetSitesCompletedv;
+        private GetSitesCompletedEventHandler getSitesCompleted;
         
-        private GetSiteInfoCompletedEventHandler GetSiteInfoCompletedv;
+        private GetSiteInfoCompletedEventHandler getSiteInfoCompleted;
         
-        private GetVariableInfoCompletedEventHandler GetVariableInfoCompletedv;
+        private GetVariableInfoCompletedEventHandler getVariableInfoCompleted;
         
-        private GetSitesObjectCompletedEventHandler GetSitesObjectCompletedv;
+        private GetSitesObjectCompletedEventHandler getSitesObjectCompleted;
         
-        private GetSiteInfoObjectCompletedEventHandler GetSiteInfoObjectCompletedv;
+        private GetSiteInfoObjectCompletedEventHandler getSiteInfoObjectCompleted;
         
-        private GetVariableInfoObjectCompletedEventHandler GetVariableInfoObjectCompletedv;
+        private GetVariableInfoObjectCompletedEventHandler getVariableInfoObjectCompleted;
         
-        private GetValuesCompletedEventHandler GetValuesCompletedv;
+        private GetValuesCompletedEventHandler getValuesCompleted;
         
-        private GetValuesObjectCompletedEventHandler GetValuesObjectCompletedv;
+        private GetValuesObjectCompletedEventHandler getValuesObjectCompleted;
         
-        private GetSiteInfoMultpleObjectCompletedEventHandler GetSiteInfoMultpleObjectCompletedv;
+        private GetSiteInfoMultpleObjectCompletedEventHandler getSiteInfoMultpleObjectCompleted;
         
-        private GetSitesByBoxObjectCompletedEventHandler GetSitesByBoxObjectCompletedv;
+        private GetSitesByBoxObjectCompletedEventHandler getSitesByBoxObjectCompleted;
         
-        private GetValuesForASiteObjectCompletedEventHandler GetValuesForASiteObjectCompletedv;
+        private GetValuesForASiteObjectCompletedEventHandler getValuesForASiteObjectCompleted;
         
-        private GetVariablesCompletedEventHandler GetVariablesCompletedv;
+        private GetVariablesCompletedEventHandler getVariablesCompleted;
         
-        private GetVariablesObjectCompletedEventHandler GetVariablesObjectCompletedv;
+        private GetVariablesObjectCompletedEventHandler getVariablesObjectCompleted;
 
         /// <remarks/>
         public event GetSitesCompletedEventHandler GetSitesCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSitesCompletedv += value;
+                this.getSitesCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSitesCompletedv -= value;
+                this.getSitesCompleted -= value;
             }
         }
         
@@ -122,11 +122,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetSiteInfoCompletedEventHandler GetSiteInfoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSiteInfoCompletedv += value;
+                this.getSiteInfoCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSiteInfoCompletedv -= value;
+                this.getSiteInfoCompleted -= value;
             }
         }
         
@@ -134,11 +134,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetVariableInfoCompletedEventHandler GetVariableInfoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetVariableInfoCompletedv += value;
+                this.getVariableInfoCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetVariableInfoCompletedv -= value;
+                this.getVariableInfoCompleted -= value;
             }
         }
         
@@ -146,11 +146,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetSitesObjectCompletedEventHandler GetSitesObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSitesObjectCompletedv += value;
+                this.getSitesObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSitesObjectCompletedv -= value;
+                this.getSitesObjectCompleted -= value;
             }
         }
         
@@ -158,11 +158,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetSiteInfoObjectCompletedEventHandler GetSiteInfoObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSiteInfoObjectCompletedv += value;
+                this.getSiteInfoObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSiteInfoObjectCompletedv -= value;
+                this.getSiteInfoObjectCompleted -= value;
             }
         }
         
@@ -170,11 +170,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetVariableInfoObjectCompletedEventHandler GetVariableInfoObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetVariableInfoObjectCompletedv += value;
+                this.getVariableInfoObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetVariableInfoObjectCompletedv -= value;
+                this.getVariableInfoObjectCompleted -= value;
             }
         }
         
@@ -182,11 +182,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetValuesCompletedEventHandler GetValuesCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetValuesCompletedv += value;
+                this.getValuesCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetValuesCompletedv -= value;
+                this.getValuesCompleted -= value;
             }
         }
         
@@ -194,11 +194,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetValuesObjectCompletedEventHandler GetValuesObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetValuesObjectCompletedv += value;
+                this.getValuesObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetValuesObjectCompletedv -= value;
+                this.getValuesObjectCompleted -= value;
             }
         }
         
@@ -206,11 +206,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetSiteInfoMultpleObjectCompletedEventHandler GetSiteInfoMultpleObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSiteInfoMultpleObjectCompletedv += value;
+                this.getSiteInfoMultpleObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSiteInfoMultpleObjectCompletedv -= value;
+                this.getSiteInfoMultpleObjectCompleted -= value;
             }
         }
         
@@ -218,11 +218,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetSitesByBoxObjectCompletedEventHandler GetSitesByBoxObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetSitesByBoxObjectCompletedv += value;
+                this.getSitesByBoxObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetSitesByBoxObjectCompletedv -= value;
+                this.getSitesByBoxObjectCompleted -= value;
             }
         }
         
@@ -230,11 +230,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetValuesForASiteObjectCompletedEventHandler GetValuesForASiteObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetValuesForASiteObjectCompletedv += value;
+                this.getValuesForASiteObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetValuesForASiteObjectCompletedv -= value;
+                this.getValuesForASiteObjectCompleted -= value;
             }
         }
         
@@ -242,11 +242,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetVariablesCompletedEventHandler GetVariablesCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetVariablesCompletedv += value;
+                this.getVariablesCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetVariablesCompletedv -= value;
+                this.getVariablesCompleted -= value;
             }
         }
         
@@ -254,11 +254,11 @@ namespace GenericGrabSampleFiles.wof11 {
         public event GetVariablesObjectCompletedEventHandler GetVariablesObjectCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.GetVariablesObjectCompletedv += value;
+                this.getVariablesObjectCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.GetVariablesObjectCompletedv -= value;
+                this.getVariablesObjectCompleted -= value;
             }
         }
         
@@ -287,9 +287,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSitesOperationCompleted(object arg) {
-            if ((this.GetSitesCompletedv != null)) {
+            if ((this.getSitesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSitesCompletedv(this, new GetSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSitesCompleted(this, new GetSitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSiteInfoOperationCompleted(object arg) {
-            if ((this.GetSiteInfoCompletedv != null)) {
+            if ((this.getSiteInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSiteInfoCompletedv(this, new GetSiteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSiteInfoCompleted(this, new GetSiteInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetVariableInfoOperationCompleted(object arg) {
-            if ((this.GetVariableInfoCompletedv != null)) {
+            if ((this.getVariableInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVariableInfoCompletedv(this, new GetVariableInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVariableInfoCompleted(this, new GetVariableInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSitesObjectOperationCompleted(object arg) {
-            if ((this.GetSitesObjectCompletedv != null)) {
+            if ((this.getSitesObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSitesObjectCompletedv(this, new GetSitesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSitesObjectCompleted(this, new GetSitesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSiteInfoObjectOperationCompleted(object arg) {
-            if ((this.GetSiteInfoObjectCompletedv != null)) {
+            if ((this.getSiteInfoObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSiteInfoObjectCompletedv(this, new GetSiteInfoObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSiteInfoObjectCompleted(this, new GetSiteInfoObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetVariableInfoObjectOperationCompleted(object arg) {
-            if ((this.GetVariableInfoObjectCompletedv != null)) {
+            if ((this.getVariableInfoObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVariableInfoObjectCompletedv(this, new GetVariableInfoObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVariableInfoObjectCompleted(this, new GetVariableInfoObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -482,9 +482,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetValuesOperationCompleted(object arg) {
-            if ((this.GetValuesCompletedv != null)) {
+            if ((this.getValuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetValuesCompletedv(this, new GetValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getValuesCompleted(this, new GetValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetValuesObjectOperationCompleted(object arg) {
-            if ((this.GetValuesObjectCompletedv != null)) {
+            if ((this.getValuesObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetValuesObjectCompletedv(this, new GetValuesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getValuesObjectCompleted(this, new GetValuesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSiteInfoMultpleObjectOperationCompleted(object arg) {
-            if ((this.GetSiteInfoMultpleObjectCompletedv != null)) {
+            if ((this.getSiteInfoMultpleObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSiteInfoMultpleObjectCompletedv(this, new GetSiteInfoMultpleObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSiteInfoMultpleObjectCompleted(this, new GetSiteInfoMultpleObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetSitesByBoxObjectOperationCompleted(object arg) {
-            if ((this.GetSitesByBoxObjectCompletedv != null)) {
+            if ((this.getSitesByBoxObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSitesByBoxObjectCompletedv(this, new GetSitesByBoxObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSitesByBoxObjectCompleted(this, new GetSitesByBoxObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,9 +628,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetValuesForASiteObjectOperationCompleted(object arg) {
-            if ((this.GetValuesForASiteObjectCompletedv != null)) {
+            if ((this.getValuesForASiteObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetValuesForASiteObjectCompletedv(this, new GetValuesForASiteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getValuesForASiteObjectCompleted(this, new GetValuesForASiteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetVariablesOperationCompleted(object arg) {
-            if ((this.GetVariablesCompletedv != null)) {
+            if ((this.getVariablesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVariablesCompletedv(this, new GetVariablesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVariablesCompleted(this, new GetVariablesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -687,9 +687,9 @@ namespace GenericGrabSampleFiles.wof11 {
         }
         
         private void OnGetVariablesObjectOperationCompleted(object arg) {
-            if ((this.GetVariablesObjectCompletedv != null)) {
+            if ((this.getVariablesObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVariablesObjectCompletedv(this, new GetVariablesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVariablesObjectCompleted(this, new GetVariablesObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
