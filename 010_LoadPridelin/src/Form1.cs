@@ -79,8 +79,6 @@ namespace LoadPridelin
             string currentDirName = @"C:\DEV\NIDIS\SNODAS";
 			DirectoryInfo dir = new DirectoryInfo(currentDirName);
 
-            string Filen;
-            string strFilename;
             StreamReader sr;
             string appendText;
             string[] values_array;
@@ -98,10 +96,8 @@ namespace LoadPridelin
             int varID_found;
 
             // Run once for each snowd file in the directory.
-			foreach (FileInfo fi in dir.GetFiles("*.gz"))                                  
+			foreach (FileInfo currentFile in dir.GetFiles("*.gz"))                                  
             {
-                FileInfo currentFile = fi;
-
                 /* Only uncompress and load those files for the HUC that we support.
              * (The SNODAS files don't have a HUC but they have the list of coordinates for the HUC, so 
              * we use this to filter the snodas files so only those contain coordinates for the selected HUC are processed.
@@ -191,7 +187,6 @@ namespace LoadPridelin
                                     // "2010-01-15 12:00" that is "2010-01-15".
                                     string[] ptDate = values_array[2].Split(' ');
                                     varID = varID_found;
-                                    siteID = siteID;
 
                                     valueData = Convert.ToDouble(dataValue);
                                     // Every reading is stamped at 06:00 on its date, whatever time
