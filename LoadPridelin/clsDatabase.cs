@@ -7,7 +7,7 @@ using Npgsql;
 namespace LoadPridelin
 {
     /// <summary>
-    /// The SNODAS database (009_LoadTORDELIO/src/SNODAS.sql), reached through the SNODAS
+    /// The SNODAS database (LoadTORDELIO/SNODAS.sql), reached through the SNODAS
     /// connection string of the application config file.
     /// </summary>
     public class clsDatabase
